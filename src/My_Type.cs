@@ -29,6 +29,7 @@ internal class MyType {
       total_cost = numbers_pkg.Omultiply(number_of_students, cost_per_student)._deep_clone();
     } else {
       Runtime.consoleWriteln(numbers_pkg.msstring_image(answer2));
+      total_cost = numbers_pkg.Omultiply(number_of_students, cost_per_student)._deep_clone();
     }
     answer = numbers_pkg.string_of(numbers_pkg.make_string_value("Digite con cuanto va a pagar"));
     payment = ada_runtime_pkg.prompt_dialog(answer, false)._deep_clone();
