@@ -16,7 +16,7 @@ internal class MyType {
     value total_cost = new value();
     value answer2 = new value();
     value payment = new value();
-    value nuber_students_payment = new value();
+    value number_students_payment = new value();
     destination = numbers_pkg.make_value__2(0d)._deep_clone();
     cost_per_student = numbers_pkg.make_value__2(35d)._deep_clone();
     number_of_students = numbers_pkg.make_value__2(0d)._deep_clone();
@@ -33,7 +33,7 @@ internal class MyType {
     }
     answer = numbers_pkg.string_of(numbers_pkg.make_string_value("Digite con cuanto va a pagar"));
     payment = ada_runtime_pkg.prompt_dialog(answer, false)._deep_clone();
-    nuber_students_payment = numbers_pkg.Osubtract__2(payment, total_cost)._deep_clone();
-    Runtime.consoleWriteln(numbers_pkg.msstring_image(numbers_pkg.Oadd(numbers_pkg.make_string_value("Su devuelta es"), nuber_students_payment)));
+    number_students_payment = numbers_pkg.Osubtract__2(payment, total_cost)._deep_clone();
+    Runtime.consoleWriteln(numbers_pkg.msstring_image(numbers_pkg.Oadd(numbers_pkg.make_string_value("Su devuelta es"), number_students_payment)));
   }
 }
